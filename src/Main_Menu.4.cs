@@ -3,16 +3,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using SolvoRio.Library.DBLayer;
 using SolvoRio.Library.ControlForm;
-using SolvoRio.Library.Resources;
 using SolvoRio.Library.StandardForm;
 using SolvoRio.CELC.TableForm;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Docking;
-using DevExpress.XtraTab;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraBars.Docking2010;
-using DevExpress.XtraBars.Docking2010.Customization;
-using DevExpress.XtraBars.Ribbon.ViewInfo;
 
 namespace SolvoRio.FA_Menu
 {

@@ -11,10 +11,8 @@ using SolvoRio.Library_Resources;
 using SolvoRio.RA_Resources;
 using SolvoRio.CE_CDS;
 using SolvoRio.RA_ApplClass;
-using SolvoRio.RA_ApplClass.CE_CDS.K2;
 using SolvoRio.RA_CommonLoader;
 using SolvoRio.RA_Global;
-using SolvoRio.RA_WinUI;
 
 namespace SolvoRio.FA_Menu
 {

@@ -1,0 +1,3 @@
+-- Tables of the linked Cargo Declare V9 database that the K2 transfer writes to. Safe to run again.
+CREATE TABLE IF NOT EXISTS cds_k2_job (job_no varchar(30) PRIMARY KEY, job_date date, trx_type varchar(30), declarant varchar(30), local_trader varchar(30), oversea_trader varchar(30), shipping_agent varchar(30), vessel varchar(30), port_loading varchar(30), port_discharge varchar(30), currency varchar(10), total_value numeric, reg_no varchar(40), copied_at timestamp DEFAULT now());
+CREATE TABLE IF NOT EXISTS cds_k2_item (job_no varchar(30), item_no int, hs_code varchar(20), description varchar(300), quantity numeric, unit varchar(10), item_value numeric, origin varchar(10), PRIMARY KEY (job_no, item_no));

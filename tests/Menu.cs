@@ -1,0 +1,64 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net.Sockets;
+using System.Windows.Forms;
+using SolvoRio.Library.DBLayer;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace FA_Menu.Tests
+{
+    /// <summary>The main form the menu members are called with, the database, and the stand-in services.</summary>
+    public static class Menu
+    {
+        static Form main;
+
+        public static Form Main => main ?? (main = Create_Main());
+
+        static Form Create_Main()
+        {
+            var form = new Form { IsMdiContainer = true, Text = "Main" };
+            form.Show();
+            return form;
+        }
+
+        /// <summary>Runs a menu call, answering its dialogs, and returns the screen it opened as an MDI child.</summary>
+        public static Form Open(Action call, params Action<Form>[] dialogs)
+        {
+            var before = Main.MdiChildren;
+            Dialogs.Run(call, dialogs);
+            return Main.MdiChildren.Except(before).Single();
+        }
+
+        public static DBLayer_Connection Trx => Connect("TrxDB");
+
+        public static DBLayer_Connection Connect(string name)
+        {
+            var connection = new DBLayer_Connection();
+            if (!connection.Open_DBConnection(name))
+                throw new InvalidOperationException("Database " + name + " cannot be reached: run setup.sh");
+            return connection;
+        }
+
+        public static string Unique(string prefix) => prefix + DateTime.Now.ToString("HHmmssfff");
+
+        /// <summary>Starts the stand-in services of stubs/Services unless they already answer.</summary>
+        public static void Ensure_Services()
+        {
+            if (Answers(8765))
+                return;
+            var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Services.exe");
+            Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+            for (int i = 0; i < 50 && !Answers(8765); i++)
+                System.Threading.Thread.Sleep(100);
+        }
+
+        static bool Answers(int port)
+        {
+            try { using (new TcpClient("127.0.0.1", port)) return true; }
+            catch (SocketException) { return false; }
+        }
+    }
+}
