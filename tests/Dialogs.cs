@@ -26,21 +26,28 @@ namespace FA_Menu.Tests
                 var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !handled.Contains(f));
                 if (dialog == null)
                     return;
+                // A dialog under a closed one is answered again by the next step.
+                handled.Clear();
                 handled.Add(dialog);
                 if (Is_Message(dialog))
                     Messages.Add(Text_Of(dialog));
-                try
+                var step = pending.Count > 0 ? pending.Dequeue() : null;
+                // Run after this tick returns, so a step that opens another dialog does not hold up the timer.
+                dialog.BeginInvoke((Action)(() =>
                 {
-                    if (pending.Count == 0)
-                        throw new InvalidOperationException("Unexpected dialog: " + dialog.Text + " " + Text_Of(dialog));
-                    pending.Dequeue()(dialog);
-                }
-                catch (Exception ex)
-                {
-                    failure = failure ?? ex;
-                    dialog.DialogResult = DialogResult.Cancel;
-                    dialog.Close();
-                }
+                    try
+                    {
+                        if (step == null)
+                            throw new InvalidOperationException("Unexpected dialog: " + dialog.Text + " " + Text_Of(dialog));
+                        step(dialog);
+                    }
+                    catch (Exception ex)
+                    {
+                        failure = failure ?? ex;
+                        dialog.DialogResult = DialogResult.Cancel;
+                        dialog.Close();
+                    }
+                }));
             };
             timer.Start();
             try { call(); }
