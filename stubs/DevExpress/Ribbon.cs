@@ -43,6 +43,13 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonStatusBar StatusBar { get; set; }
         protected override void OnLoad(EventArgs e) { base.OnLoad(e); ApplySkin(); }
 
+        /// <summary>A form closed by its own Load handler is not shown (Mono would throw on the disposed form).</summary>
+        protected override void SetVisibleCore(bool value)
+        {
+            try { base.SetVisibleCore(value); }
+            catch (ObjectDisposedException) when (IsDisposed) { }
+        }
+
         internal void ApplySkin()
         {
             var skin = SkinManager.Find(UserLookAndFeel.Default.ActiveSkinName) ?? SkinManager.DefaultSkin;
