@@ -32,8 +32,12 @@ namespace Services
                 int status;
                 try { status = Handle(ctx); }
                 catch (Exception ex) { status = Send(ctx, 500, "ERROR\nInternal error: " + ex.Message); }
-                Console.WriteLine(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " " + ctx.Request.HttpMethod + " "
-                    + ctx.Request.Url.PathAndQuery + " -> " + status);
+                try
+                {
+                    Console.WriteLine(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " " + ctx.Request.HttpMethod + " "
+                        + ctx.Request.Url.PathAndQuery + " -> " + status);
+                }
+                catch (IOException) { } // the starter's end of the output pipe is gone (e.g. a finished test run): keep serving
             }
         }
 
