@@ -17,10 +17,12 @@ namespace FA_Menu.Tests
 
         public static Form Main => main ?? (main = Create_Main());
 
+        /// <summary>The program's main form after the README's first user logged in, the start's update question answered No.</summary>
         static Form Create_Main()
         {
-            var form = new Form { IsMdiContainer = true, Text = "Main" };
-            form.Show();
+            SolvoRio.RA_Global.Local_User.User_Name = "admin";
+            var form = new SolvoRio.FA_Menu.Main_Menu();
+            Dialogs.Run(() => form.Show(), Dialogs.No);
             return form;
         }
 
