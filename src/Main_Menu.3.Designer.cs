@@ -759,6 +759,7 @@ namespace SolvoRio.FA_Menu
             this.barSubItem34.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.PDK2017_HS),
             new DevExpress.XtraBars.LinkPersistInfo(this.PSK2012_HS),
+            new DevExpress.XtraBars.LinkPersistInfo(this.AHTN_HS),
             new DevExpress.XtraBars.LinkPersistInfo(this.OGA_Department, true)});
             this.barSubItem34.Name = "barSubItem34";
             // 
@@ -775,6 +776,13 @@ namespace SolvoRio.FA_Menu
             this.PSK2012_HS.Id = 224;
             this.PSK2012_HS.Name = "PSK2012_HS";
             this.PSK2012_HS.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PSK2012_HS_ItemClick);
+            // 
+            // AHTN_HS
+            // 
+            this.AHTN_HS.Caption = "AHTN Tariff";
+            this.AHTN_HS.Id = 256;
+            this.AHTN_HS.Name = "AHTN_HS";
+            this.AHTN_HS.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.AHTH_HS_ItemClick);
             // 
             // OGA_Department
             // 

@@ -240,6 +240,7 @@ namespace SolvoRio.FA_Menu
             this.AssociateTransport = new DevExpress.XtraBars.BarButtonItem();
             this.Find_OceanDoc = new DevExpress.XtraBars.BarButtonItem();
             this.barSubItem34 = new DevExpress.XtraBars.BarSubItem();
+            this.AHTN_HS = new DevExpress.XtraBars.BarButtonItem();
             this.PDK2017_HS = new DevExpress.XtraBars.BarButtonItem();
             this.PSK2012_HS = new DevExpress.XtraBars.BarButtonItem();
             this.OGA_Department = new DevExpress.XtraBars.BarButtonItem();

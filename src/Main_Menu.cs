@@ -359,6 +359,7 @@ namespace SolvoRio.FA_Menu
         private BarButtonItem K2_PreprintedForm;
         private BarButtonItem CDSV9_DBSync;
         private BarButtonItem DownloadExRate;
+        private BarButtonItem AHTN_HS;
         /// <summary>
         /// The placeholder keeps the field non-null until Main_Menu_Load replaces it with the saved
         /// settings.

@@ -76,7 +76,7 @@ CREATE TABLE IF NOT EXISTS ra_dbsync (dll_name varchar(100) PRIMARY KEY, version
 -- Declaration jobs of every kind (JM job file, K1, K2, K3, K8, K9), their items, audit and submissions.
 CREATE TABLE IF NOT EXISTS decl_job (decl_kind varchar(4), job_no varchar(30), job_date date, trx_type varchar(30), declarant varchar(30), local_trader varchar(30), oversea_trader varchar(30), shipping_agent varchar(30), vessel varchar(30), port_loading varchar(30), port_discharge varchar(30), currency varchar(10), total_value numeric, job_file varchar(30), status varchar(20) DEFAULT '', reg_no varchar(40) DEFAULT '', posted_at timestamp, created_by varchar(30), created_at timestamp DEFAULT now(), PRIMARY KEY (decl_kind, job_no));
 CREATE TABLE IF NOT EXISTS decl_item (decl_kind varchar(4), job_no varchar(30), item_no int, hs_code varchar(20), description varchar(300), quantity numeric, unit varchar(10), item_value numeric, origin varchar(10), PRIMARY KEY (decl_kind, job_no, item_no));
-CREATE TABLE IF NOT EXISTS job_audit (audit_id serial PRIMARY KEY, decl_kind varchar(4), job_no varchar(30), action varchar(40), user_name varchar(30), audit_time timestamp DEFAULT now());
+CREATE TABLE IF NOT EXISTS job_audit (audit_id serial PRIMARY KEY, decl_kind varchar(4), job_no varchar(30), action varchar(100), user_name varchar(30), audit_time timestamp DEFAULT now());
 CREATE TABLE IF NOT EXISTS submit_log (log_id serial PRIMARY KEY, decl_kind varchar(4), job_no varchar(30), sent_at timestamp DEFAULT now(), user_name varchar(30), reg_no varchar(40), errors text, status varchar(20));
 
 -- Live service downloads.
