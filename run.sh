@@ -8,4 +8,4 @@ mono bin/Services.exe > /tmp/fa_services.log 2>&1 &
 trap 'kill $! 2>/dev/null || true' EXIT
 cd bin
 export MONO_IOMAP=all
-if [ -n "${DISPLAY:-}" ]; then mono FA_Menu.exe; else xvfb-run -a -s "-screen 0 1600x1000x24" mono FA_Menu.exe; fi
+if [ -n "${DISPLAY:-}" ]; then mono FA_Menu.exe; else xvfb-run -a -s "-screen 0 1920x1080x24" mono FA_Menu.exe; fi

@@ -36,7 +36,7 @@ namespace DevExpress.XtraBars.Ribbon
         public GalleryItem Item { get; }
     }
 
-    /// <summary>A form that takes the current skin's colours when it loads and whenever the skin changes.</summary>
+    /// <summary>A form whose ribbon and status bar take the current skin's colours when it loads and whenever the skin changes.</summary>
     public class RibbonForm : Form
     {
         public RibbonControl Ribbon { get; set; }
@@ -53,8 +53,7 @@ namespace DevExpress.XtraBars.Ribbon
         internal void ApplySkin()
         {
             var skin = SkinManager.Find(UserLookAndFeel.Default.ActiveSkinName) ?? SkinManager.DefaultSkin;
-            BackColor = skin.BackColor;
-            ForeColor = skin.ForeColor;
+            // Only the ribbon and the status bar: the screens opened inside the form keep their own colours.
             foreach (var c in new Control[] { Ribbon, StatusBar })
                 if (c != null) { c.BackColor = skin.BackColor; c.ForeColor = skin.ForeColor; }
         }
