@@ -1,8 +1,6 @@
 using System;
-using System.Configuration;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using SolvoRio.RA_Menu.CDS_K1;
 using SolvoRio.RA_Menu.For_uCustoms;
@@ -47,14 +45,6 @@ namespace FA_Menu.Tests
 
         static string Logged(string job) => Menu.Trx.Scalar("SELECT count(*) FROM submit_log WHERE decl_kind = 'K1' AND job_no = @p0", job);
 
-        /// <summary>The loaded App.config setting: Mono builds AppSettings afresh from it on every read.</summary>
-        static KeyValueConfigurationElement Gateway_Setting()
-        {
-            var system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-            var config = (Configuration)system.GetType().GetProperty("Configuration", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(system);
-            return config.AppSettings.Settings["Gateway_Url"];
-        }
-
         [Fact]
         public void Good_job_is_registered_and_bad_one_comes_back_with_errors()
         {
@@ -96,15 +86,7 @@ namespace FA_Menu.Tests
         {
             var job = New_Job("K1U", "DECL1");
             var screen = Menu.Open(() => Submit_Decl.uC_Inward(Menu.Main));
-            var setting = Gateway_Setting();
-            var url = setting.Value;
-            try
-            {
-                setting.Value = "http://127.0.0.1:1/";
-                Assert.Equal(setting.Value, ConfigurationManager.AppSettings["Gateway_Url"]);
-                Assert.Contains("cannot be reached", Submit(screen, job));
-            }
-            finally { setting.Value = url; }
+            Menu.With_Setting("Gateway_Url", "http://127.0.0.1:1/", () => Assert.Contains("cannot be reached", Submit(screen, job)));
             Assert.Equal("0", Logged(job));
             Assert.Equal("", Job(job, "status"));
             Assert.Single(Rows(screen, job));

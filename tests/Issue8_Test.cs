@@ -1,8 +1,6 @@
 using System;
-using System.Configuration;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using SolvoRio.RA_Menu.Live_Service;
 using Xunit;
@@ -24,20 +22,6 @@ namespace FA_Menu.Tests
         }
 
         static DataTable Rows_Of(Form screen) => (DataTable)Dialogs.All(screen).OfType<DataGridView>().Single().DataSource;
-
-        /// <summary>
-        /// Points LiveService_Url elsewhere during the call. Mono builds AppSettings afresh from its cached
-        /// configuration on every read, so the value is changed there (not public: by reflection).
-        /// </summary>
-        static void With_Url(string url, Action call)
-        {
-            var flags = BindingFlags.Static | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-            var system = typeof(ConfigurationManager).GetField("configSystem", flags).GetValue(null);
-            var setting = ((Configuration)system.GetType().GetProperty("Configuration", flags).GetValue(system)).AppSettings.Settings["LiveService_Url"];
-            var old = setting.Value;
-            try { setting.Value = url; call(); }
-            finally { setting.Value = old; }
-        }
 
         static string Phone(string code) => Menu.Trx.Scalar("SELECT phone FROM haulier WHERE code = @p0", code);
 
@@ -110,7 +94,7 @@ namespace FA_Menu.Tests
         {
             var code = (string)Came(() => Biz_Partner.Haulier_List(Menu.Main)).Rows[0]["code"];
             Menu.Trx.Execute("UPDATE haulier SET phone = 'offline' WHERE code = @p0", code);
-            With_Url("http://127.0.0.1:1/", () => Dialogs.Run(() => Biz_Partner.Haulier_List(Menu.Main), Dialogs.OK));
+            Menu.With_Setting("LiveService_Url", "http://127.0.0.1:1/", () => Dialogs.Run(() => Biz_Partner.Haulier_List(Menu.Main), Dialogs.OK));
             Assert.Contains("cannot be reached", Dialogs.Messages.Last());
             Assert.Equal("offline", Phone(code));
             Came(() => Biz_Partner.Haulier_List(Menu.Main));

@@ -1,8 +1,10 @@
 using System;
+using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Windows.Forms;
 using SolvoRio.Library.DBLayer;
 
@@ -42,6 +44,20 @@ namespace FA_Menu.Tests
             if (!connection.Open_DBConnection(name))
                 throw new InvalidOperationException("Database " + name + " cannot be reached: run setup.sh");
             return connection;
+        }
+
+        /// <summary>
+        /// Runs the call with an App.config setting changed. Mono builds AppSettings afresh from its cached
+        /// configuration on every read, so the value is changed there (not public: by reflection).
+        /// </summary>
+        public static void With_Setting(string key, string value, Action call)
+        {
+            var flags = BindingFlags.Static | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+            var system = typeof(ConfigurationManager).GetField("configSystem", flags).GetValue(null);
+            var setting = ((Configuration)system.GetType().GetProperty("Configuration", flags).GetValue(system)).AppSettings.Settings[key];
+            var old = setting.Value;
+            try { setting.Value = value; call(); }
+            finally { setting.Value = old; }
         }
 
         public static string Unique(string prefix) => prefix + DateTime.Now.ToString("HHmmssfff");
