@@ -25,7 +25,7 @@ namespace SolvoRio.Library.ControlForm
             return new DataGridView
             {
                 Name = "Grid", Dock = DockStyle.Fill, ReadOnly = readOnly, AllowUserToAddRows = !readOnly,
-                AllowUserToDeleteRows = !readOnly, AutoSizeColumnsMode = readOnly ? DataGridViewAutoSizeColumnsMode.AllCells : DataGridViewAutoSizeColumnsMode.Fill,
+                AllowUserToDeleteRows = !readOnly, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill,
                 SelectionMode = readOnly ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.RowHeaderSelect,
             };
         }

@@ -54,8 +54,6 @@ namespace SolvoRio.Library.StandardForm
                 panel.Controls.Add(box);
             }
             var grid = Screen.Grid(false);
-            // Mono's AllCells sizing fails on the new-item row of an editable grid bound before it is shown.
-            grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             grid.DataSource = Items;
             Controls.Add(grid);
             Controls.Add(panel);
