@@ -717,6 +717,7 @@ namespace SolvoRio.FA_Menu
             this.barSubItem_Maintenance.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("barSubItem_Maintenance.ImageOptions.Image")));
             this.barSubItem_Maintenance.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.uCustomFA_Sync,true),
+            new DevExpress.XtraBars.LinkPersistInfo(this.DBSync_Menu),
             new DevExpress.XtraBars.LinkPersistInfo(this.CreateDB_uCustomsFA,true),
             new DevExpress.XtraBars.LinkPersistInfo(this.Migrate_CDS9),
             new DevExpress.XtraBars.LinkPersistInfo(this.CDSV9_DBSync)});
