@@ -98,6 +98,15 @@ namespace FA_Menu.Tests
             Assert.Equal("Dark", UserLookAndFeel.Default.ActiveSkinName);
         }
 
+        static string Updater_Called(string log)
+        {
+            for (int i = 0; i < 50 && !File.Exists(log); i++)
+                System.Threading.Thread.Sleep(100);
+            var line = File.ReadAllLines(log).Last();
+            File.Delete(log);
+            return line;
+        }
+
         [Fact]
         public void Update_starts_the_updater_stamps_the_profile_and_closes()
         {
@@ -108,12 +117,22 @@ namespace FA_Menu.Tests
             var menu = Start(Dialogs.Yes);
             Assert.True(menu.IsDisposed);
             Assert.NotEqual("", system.Scalar("SELECT umanger_date FROM ra_profile"));
-            for (int i = 0; i < 50 && !File.Exists(log); i++)
-                System.Threading.Thread.Sleep(100);
-            Assert.EndsWith("uCustoms_FA;uCustomsFA;" + Application.StartupPath, File.ReadAllLines(log).Last());
+            Assert.EndsWith(" uCustoms_FA;uCustomsFA;" + Application.StartupPath, Updater_Called(log));
 
+            system.Execute("UPDATE ra_profile SET umanger_date = NULL");
             menu = Start(Dialogs.No);
+            Dialogs.Run(() => Field<BarButtonItem>(menu, "SystemUpdate").PerformClick(), Dialogs.Yes);
+            Assert.True(menu.IsDisposed);
+            Assert.NotEqual("", system.Scalar("SELECT umanger_date FROM ra_profile"));
+            Assert.EndsWith(" uCustoms_FA;uCustoms_FA;" + Application.StartupPath, Updater_Called(log));
+        }
+
+        [Fact]
+        public void Close_items_close_only_on_yes()
+        {
+            var menu = Start(Dialogs.No);
             Dialogs.Run(() => Field<BarButtonItem>(menu, "CloseMenu").PerformClick(), Dialogs.No);
+            Dialogs.Run(() => Field<BarButtonItem>(menu, "barButtonItem1").PerformClick(), Dialogs.No);
             Assert.False(menu.IsDisposed);
             Dialogs.Run(() => Field<BarButtonItem>(menu, "barButtonItem1").PerformClick(), Dialogs.Yes);
             Assert.True(menu.IsDisposed);
