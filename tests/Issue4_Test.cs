@@ -9,7 +9,8 @@ namespace FA_Menu.Tests
 {
     public class Issue4_Test
     {
-        public Issue4_Test() { SolvoRio.RA_Global.Local_User.User_Name = "tester4"; }
+        /// <summary>The main form is made first: it logs in as admin; the jobs here are made by another user.</summary>
+        public Issue4_Test() { Assert.NotNull(Menu.Main); SolvoRio.RA_Global.Local_User.User_Name = "tester4"; }
 
         static Control Field(Form f, string name) => f.Controls.Find(name, true).Single();
         static DataTable Items(Form f) => (DataTable)((DataGridView)Field(f, "Grid")).DataSource;
