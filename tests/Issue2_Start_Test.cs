@@ -96,6 +96,7 @@ namespace FA_Menu.Tests
             UserLookAndFeel.Default.SetSkinStyle("Blue");
             Start(Dialogs.No).Dispose();
             Assert.Equal("Dark", UserLookAndFeel.Default.ActiveSkinName);
+            SolvoRio.RA_Resources.UI_Tools.Desktop_UI.Save_Skin(new SolvoRio.RA_Resources.UI_Tools.Entity_FieldName());
         }
 
         static string Updater_Called(string log)
