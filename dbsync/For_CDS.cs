@@ -40,8 +40,7 @@ namespace SolvoRio.RA_Menu.CE_DBSync
                 return false;
             }
             if (!silent)
-                MessageBox.Show(form, created.Count == 0 ? "All tables and columns are there; nothing was created."
-                    : "Created " + created.Count + ":\n" + string.Join("\n", created), "SQLTables Sync");
+                MessageBox.Show(form, Table_Script.Report(created, "All tables and columns are there"), "SQLTables Sync");
             return true;
         }
     }

@@ -42,9 +42,7 @@ namespace SolvoRio.RA_Menu.CDSV9_Class
             var db = Link_CDS.Linked(form, "CDSV9 SyncTable", false);
             if (db == null)
                 return;
-            var created = Table_Script.Run(db, "CDSV9");
-            MessageBox.Show(form, created.Count == 0 ? "All tables of the Cargo Declare V9 database are there; nothing was created."
-                : "Created " + created.Count + ":\n" + string.Join("\n", created), "CDSV9 SyncTable");
+            MessageBox.Show(form, Table_Script.Report(Table_Script.Run(db, "CDSV9"), "All tables of the Cargo Declare V9 database are there"), "CDSV9 SyncTable");
         }
     }
 }

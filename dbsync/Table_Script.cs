@@ -26,6 +26,12 @@ namespace SolvoRio.CE_CDS.DBSync
             return new HashSet<string>(rows.Rows.Cast<System.Data.DataRow>().Select(r => (string)r[0]));
         }
 
+        /// <summary>What a sync tells the user: the tables and columns it created, or that nothing was missing.</summary>
+        public static string Report(List<string> created, string nothing_Missing)
+        {
+            return created.Count == 0 ? nothing_Missing + "; nothing was created." : "Created " + created.Count + ":\n" + string.Join("\n", created);
+        }
+
         /// <summary>Creates every missing table and column of the script; returns the tables and columns it created.</summary>
         public static List<string> Run(DBLayer_Connection db, string script)
         {

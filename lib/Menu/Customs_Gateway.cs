@@ -8,6 +8,7 @@ using System.Net;
 using System.Text;
 using System.Windows.Forms;
 using Screen = SolvoRio.Library.ControlForm.Screen;
+using SolvoRio.Library.StandardForm;
 using SolvoRio.RA_Global;
 using SolvoRio.RA_SQL.SQL_Connect;
 
@@ -56,7 +57,7 @@ namespace SolvoRio.Library.Submission
                     continue;
                 header.Columns.Remove("status");
                 header.TableName = "Header";
-                var items = trx.Query("SELECT item_no, hs_code, description, quantity, unit, item_value, origin FROM decl_item WHERE decl_kind = @p0 AND job_no = @p1 ORDER BY item_no", kind, job_no);
+                var items = Decl_Job.Item_Rows(kind, job_no);
                 items.TableName = "Items";
                 string[] answer;
                 try { answer = Post(new DataSet("Declaration") { Tables = { header, items } }); }

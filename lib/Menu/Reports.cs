@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Globalization;
 using System.Windows.Forms;
+using SolvoRio.Library.StandardForm;
 using Screen = SolvoRio.Library.ControlForm.Screen;
 
 namespace SolvoRio.RA_Menu
@@ -98,15 +99,14 @@ namespace SolvoRio.RA_Menu
         /// <summary>The printed text, line by line: title, registration number (or "Not registered"), header values, items.</summary>
         public List<string> Lines()
         {
-            var trx = RA_SQL.SQL_Connect.Web_Config.Trx();
-            var job = trx.Query("SELECT " + Header + ", reg_no FROM decl_job WHERE decl_kind = @p0 AND job_no = @p1", kind, job_No).Rows[0];
+            var job = Decl_Job.Job_Rows(kind, job_No).Rows[0];
             var reg_No = Convert.ToString(job["reg_no"]);
             var lines = new List<string> { title, "Registration No: " + (reg_No == "" ? "Not registered" : reg_No), "" };
             foreach (var column in Header.Split(new[] { ", " }, StringSplitOptions.None))
                 lines.Add(string.Format("{0,-16}: {1}", CultureInfo.InvariantCulture.TextInfo.ToTitleCase(column.Replace('_', ' ')), Text_Of(job[column])));
             lines.Add("");
             lines.Add(string.Format(Item_Line, "No", "HS Code", "Description", "Quantity", "Unit", "Value", "Origin"));
-            foreach (DataRow item in trx.Query("SELECT * FROM decl_item WHERE decl_kind = @p0 AND job_no = @p1 ORDER BY item_no", kind, job_No).Rows)
+            foreach (DataRow item in Decl_Job.Item_Rows(kind, job_No).Rows)
                 lines.Add(string.Format(Item_Line, item["item_no"], item["hs_code"], item["description"],
                     item["quantity"], item["unit"], item["item_value"], item["origin"]));
             return lines;
