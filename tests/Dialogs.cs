@@ -14,6 +14,9 @@ namespace FA_Menu.Tests
     public static class Dialogs
     {
         public static readonly List<string> Messages = new List<string>();
+        /// <summary>How many runs are under way: only the innermost answers, so a run started inside a call
+        /// (the main form's start, made on first use) gets its own dialogs.</summary>
+        static int depth;
 
         public static void Run(Action call, params Action<Form>[] steps)
         {
@@ -21,8 +24,11 @@ namespace FA_Menu.Tests
             var handled = new HashSet<Form>();
             var timer = new Timer { Interval = 50 };
             Exception failure = null;
+            int level = ++depth;
             timer.Tick += (s, e) =>
             {
+                if (level != depth)
+                    return;
                 var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !handled.Contains(f));
                 if (dialog == null)
                     return;
@@ -51,7 +57,7 @@ namespace FA_Menu.Tests
             };
             timer.Start();
             try { call(); }
-            finally { timer.Stop(); timer.Dispose(); }
+            finally { depth--; timer.Stop(); timer.Dispose(); }
             if (failure != null)
                 throw new Exception("A dialog step failed", failure);
             if (pending.Count > 0)
