@@ -14,6 +14,21 @@ namespace FA_Menu.Tests
 
         static Control Field(Form f, string name) => f.Controls.Find(name, true).Single();
         static DataTable Items(Form f) => (DataTable)((DataGridView)Field(f, "Grid")).DataSource;
+        /// <summary>Adds an item line with the Add button and types its values (item_no, hs_code, ... origin)
+        /// into its cells, from the first one, which Add puts in edit.</summary>
+        static void Add_Item(Form f, params object[] values)
+        {
+            ((Button)Field(f, "Add")).PerformClick();
+            var grid = (DataGridView)Field(f, "Grid");
+            for (int i = 0; i < values.Length; i++)
+            {
+                if (i > 0)
+                    grid.CurrentCell = grid.CurrentRow.Cells[i];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = Convert.ToString(values[i]);
+                grid.EndEdit();
+            }
+        }
         static void Save(Form f, params Action<Form>[] steps) => Dialogs.Run(() => ((Button)Field(f, "Save")).PerformClick(), steps);
         static Action<Form> Choose(string job_No) => Dialogs.Choose(r => r["job_no"].ToString() == job_No);
         static DataTable Job(string kind, string no) => Menu.Trx.Query("SELECT * FROM decl_job WHERE decl_kind = @p0 AND job_no = @p1", kind, no);
@@ -30,8 +45,8 @@ namespace FA_Menu.Tests
             Field(file, "job_no").Text = jm;
             Field(file, "local_trader").Text = "LT4";
             Field(file, "total_value").Text = "300.50";
-            Items(file).Rows.Add(null, "0101", "Horse", 2m, "UNT", 100m, "MY");
-            Items(file).Rows.Add(null, "0102", "Cow", 1m, "UNT", 200.5m, "TH");
+            Add_Item(file, 1, "0101", "Horse", 2m, "UNT", 100m, "MY");
+            Add_Item(file, 2, "0102", "Cow", 1m, "UNT", 200.5m, "TH");
             Save(file);
             Assert.Equal("tester4", Job("JM", jm).Rows[0]["created_by"]);
             Assert.Equal(300.50m, Job("JM", jm).Rows[0]["total_value"]);
@@ -49,8 +64,8 @@ namespace FA_Menu.Tests
             Assert.True(((TextBox)Field(edit, "job_no")).ReadOnly);
             Field(edit, "vessel").Text = "VSL4";
             Items(edit).Rows[0].Delete();
-            Items(edit).Rows.Add(null, "0103", "Goat", 3m, "UNT", 30m, "MY");
-            Items(edit).Rows.Add(null, "0104", "Duck", 4m, "UNT", 40m, "MY");
+            Add_Item(edit, 3, "0103", "Goat", 3m, "UNT", 30m, "MY");
+            Add_Item(edit, 4, "0104", "Duck", 4m, "UNT", 40m, "MY");
             Save(edit);
             Assert.Equal("VSL4", Job("K1", k1).Rows[0]["vessel"]);
             Assert.Equal("1:Cow,2:Goat,3:Duck", Item_Text("K1", k1));
@@ -93,7 +108,7 @@ namespace FA_Menu.Tests
         {
             string k2 = Menu.Unique("K2R");
             var blank = Menu.Open(() => RA_Menu.uCustomsFA.K2_Entry.New_Job(Menu.Main));
-            Items(blank).Rows.Add(null, "0101", "Horse", 1m, "UNT", 1m, "MY");
+            Add_Item(blank, 1, "0101", "Horse", 1m, "UNT", 1m, "MY");
             Save(blank, Dialogs.OK);
             Assert.Equal("Please enter the job number.", Dialogs.Messages.Last());
             Field(blank, "job_no").Text = k2;

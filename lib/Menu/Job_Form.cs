@@ -54,15 +54,25 @@ namespace SolvoRio.Library.StandardForm
                 panel.Controls.Add(box);
             }
             var grid = Screen.Grid(false);
+            // Item lines are added by the Add button: Mono's grid does not bind the rows typed into its new row.
+            grid.AllowUserToAddRows = false;
             grid.DataSource = Items;
             Controls.Add(grid);
             Controls.Add(panel);
-            Controls.Add(Screen.Bar(Screen.Button("Save", (s, e) => Save())));
+            Controls.Add(Screen.Bar(Screen.Button("Add", (s, e) => Add_Item(grid)), Screen.Button("Save", (s, e) => Save())));
             Job_File = header?["job_file"] as string;
             if (action == "Change")
                 Saved(Convert.ToString(header["job_no"]));
             else
                 Text = kind + " job - new";
+        }
+
+        /// <summary>Adds an item line and puts the cursor in its first cell for editing.</summary>
+        void Add_Item(DataGridView grid)
+        {
+            Items.Rows.Add();
+            grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells[0];
+            grid.BeginEdit(true);
         }
 
         Control Field_Box(string name, string code_Table)
