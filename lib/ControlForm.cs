@@ -30,6 +30,14 @@ namespace SolvoRio.Library.ControlForm
             };
         }
 
+        /// <summary>Adds a row to the grid's table and puts the cursor in its first cell for editing.</summary>
+        public static void Add_Row(DataGridView grid)
+        {
+            ((DataTable)grid.DataSource).Rows.Add();
+            grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells[0];
+            grid.BeginEdit(true);
+        }
+
         public static Button Button(string text, EventHandler click)
         {
             var button = new Button { Name = text.Replace(" ", "_"), Text = text, AutoSize = true };

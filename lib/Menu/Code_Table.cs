@@ -49,7 +49,7 @@ namespace SolvoRio.CELC.TableForm
             // Rows are added by the Add button: Mono's grid does not bind the rows typed into its new row.
             Grid.AllowUserToAddRows = false;
             Controls.Add(Grid);
-            Controls.Add(Screen.Bar(Screen.Button("Add", (s, e) => Add()), Screen.Button("Save", (s, e) => Save()),
+            Controls.Add(Screen.Bar(Screen.Button("Add", (s, e) => Screen.Add_Row(Grid)), Screen.Button("Save", (s, e) => Save()),
                 Screen.Button("Delete", (s, e) => Delete()), Screen.Button("Reload", (s, e) => Reload())));
             Reload();
         }
@@ -68,13 +68,6 @@ namespace SolvoRio.CELC.TableForm
                 Rows.AcceptChanges();
             }
             Grid.DataSource = Rows;
-        }
-
-        void Add()
-        {
-            Rows.Rows.Add();
-            Grid.CurrentCell = Grid.Rows[Grid.Rows.Count - 1].Cells[0];
-            Grid.BeginEdit(true);
         }
 
         void Delete()

@@ -59,20 +59,12 @@ namespace SolvoRio.Library.StandardForm
             grid.DataSource = Items;
             Controls.Add(grid);
             Controls.Add(panel);
-            Controls.Add(Screen.Bar(Screen.Button("Add", (s, e) => Add_Item(grid)), Screen.Button("Save", (s, e) => Save())));
+            Controls.Add(Screen.Bar(Screen.Button("Add", (s, e) => Screen.Add_Row(grid)), Screen.Button("Save", (s, e) => Save())));
             Job_File = header?["job_file"] as string;
             if (action == "Change")
                 Saved(Convert.ToString(header["job_no"]));
             else
                 Text = kind + " job - new";
-        }
-
-        /// <summary>Adds an item line and puts the cursor in its first cell for editing.</summary>
-        void Add_Item(DataGridView grid)
-        {
-            Items.Rows.Add();
-            grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells[0];
-            grid.BeginEdit(true);
         }
 
         Control Field_Box(string name, string code_Table)
