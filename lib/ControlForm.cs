@@ -22,12 +22,17 @@ namespace SolvoRio.Library.ControlForm
 
         public static DataGridView Grid(bool readOnly)
         {
-            return new DataGridView
+            var grid = new DataGridView
             {
                 Name = "Grid", Dock = DockStyle.Fill, ReadOnly = readOnly, AllowUserToAddRows = !readOnly,
                 AllowUserToDeleteRows = !readOnly, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill,
                 SelectionMode = readOnly ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.RowHeaderSelect,
             };
+            // An editable grid keeps its rows in table order: Add_Row's row is the last one, and no typed value
+            // moves the row being edited (Mono's grid then loses its current cell).
+            if (!readOnly)
+                grid.ColumnAdded += (s, e) => e.Column.SortMode = DataGridViewColumnSortMode.NotSortable;
+            return grid;
         }
 
         /// <summary>Adds a row to the grid's table and puts the cursor in its first cell for editing.</summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using RA_Menu = SolvoRio.RA_Menu;
 using Xunit;
@@ -28,6 +29,13 @@ namespace FA_Menu.Tests
                 grid.EditingControl.Text = Convert.ToString(values[i]);
                 grid.EndEdit();
             }
+        }
+        /// <summary>A click on a column header of the item grid, as the user's mouse gives it.</summary>
+        static void Click_Header(Form f, string column)
+        {
+            var grid = (DataGridView)Field(f, "Grid");
+            typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] {
+                new DataGridViewCellMouseEventArgs(grid.Columns[column].Index, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)) });
         }
         static void Save(Form f, params Action<Form>[] steps) => Dialogs.Run(() => ((Button)Field(f, "Save")).PerformClick(), steps);
         static Action<Form> Choose(string job_No) => Dialogs.Choose(r => r["job_no"].ToString() == job_No);
@@ -64,6 +72,7 @@ namespace FA_Menu.Tests
             Assert.True(((TextBox)Field(edit, "job_no")).ReadOnly);
             Field(edit, "vessel").Text = "VSL4";
             Items(edit).Rows[0].Delete();
+            Click_Header(edit, "description");
             Add_Item(edit, 3, "0103", "Goat", 3m, "UNT", 30m, "MY");
             Add_Item(edit, 4, "0104", "Duck", 4m, "UNT", 40m, "MY");
             Save(edit);
