@@ -179,10 +179,10 @@ namespace SolvoRio.FA_Menu
 				myProcess.StartInfo.WindowStyle = ProcessWindowStyle.Normal;
 				myProcess.StartInfo.CreateNoWindow = true;
 				
-				// The update date is stamped before the updater starts. If Start throws, the date
-				// has already been written and the form stays open.
-				Update_Manager.Update_Datetime(_Profile, GlobalParameter.ROC_No);
+				// The update date is stamped after the updater starts, so a failed Start leaves the
+				// stored date unchanged.
 				myProcess.Start();
+				Update_Manager.Update_Datetime(_Profile, GlobalParameter.ROC_No);
 				// The form is closed only after the updater process has been started.
 				this.Close();
 			}
@@ -468,7 +468,7 @@ namespace SolvoRio.FA_Menu
 					myProcess.StartInfo.Arguments = parameterString + Application.StartupPath;
 					myProcess.StartInfo.WindowStyle = ProcessWindowStyle.Normal;
 					myProcess.StartInfo.CreateNoWindow = true;
-					// Unlike UpdateManager_Call, the updater starts first and the date is stamped
+					// As in UpdateManager_Call, the updater starts first and the date is stamped
 					// afterwards, so a failed Start leaves the stored date unchanged.
 					myProcess.Start();
 					

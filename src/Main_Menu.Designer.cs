@@ -606,10 +606,11 @@ namespace SolvoRio.FA_Menu
             this.K2_JobListByLT,
             this.K2_PreprintedForm,
             this.CDSV9_DBSync,
-            this.DownloadExRate
+            this.DownloadExRate,
+            this.AHTN_HS
             });
             this.ribbonControl1.Location = new System.Drawing.Point(0, 0);
-            this.ribbonControl1.MaxItemId = 256;
+            this.ribbonControl1.MaxItemId = 257;
             this.ribbonControl1.Name = "ribbonControl1";
             this.ribbonControl1.PageHeaderItemLinks.Add(this.barStaticItem1);
             this.ribbonControl1.PageHeaderItemLinks.Add(this.barSubItem25);
