@@ -124,8 +124,12 @@ namespace FA_Menu.Tests
             Field(blank, "total_value").Text = "lots";
             Save(blank, Dialogs.OK);
             Assert.Contains("numbers", Dialogs.Messages.Last());
-            Assert.Equal(0, Job("K2", k2).Rows.Count);
             Field(blank, "total_value").Text = "";
+            Field(blank, "currency").Text = "Ringgit Malaysia";
+            Save(blank, Dialogs.OK);
+            Assert.Contains("Nothing was saved", Dialogs.Messages.Last());
+            Assert.Equal(0, Job("K2", k2).Rows.Count);
+            Field(blank, "currency").Text = "";
             Save(blank);
 
             var again = Menu.Open(() => RA_Menu.uCustomsFA.K2_Entry.New_Job(Menu.Main));

@@ -103,7 +103,7 @@ namespace SolvoRio.Library.StandardForm
         }
 
         /// <summary>Saves header and items in one transaction with an audit row; false (after a message)
-        /// when the job number is missing or already used by another job of this kind.</summary>
+        /// when the job number is missing or already used by another job of this kind, or the database refuses a value.</summary>
         public bool Save()
         {
             Validate();
@@ -141,7 +141,12 @@ namespace SolvoRio.Library.StandardForm
                     + string.Join(", ", columns.Select((c, n) => "@p" + (n + 2))) + ")", new object[] { Decl_Kind, job_No }.Concat(rows[i].ItemArray).ToArray()));
             }
             statements.Add(Decl_Job.Audit(Decl_Kind, job_No, Action));
-            Trx.Execute_All(statements.ToArray());
+            try { Trx.Execute_All(statements.ToArray()); }
+            catch (Npgsql.PostgresException ex)
+            {
+                MessageBox.Show(this, "Nothing was saved: " + ex.MessageText, Text);
+                return false;
+            }
             Items.AcceptChanges();
             Saved(job_No);
             return true;
