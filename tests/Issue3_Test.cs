@@ -143,6 +143,7 @@ namespace FA_Menu.Tests
         {
             string user = Menu.Unique("U");
             Menu.Trx.Execute("INSERT INTO ra_user (user_name, password, full_name) VALUES (@p0, 'old', 'Test User')", user);
+            Assert.NotNull(Menu.Main); // made first: its start logs in as admin
             string login = Local_User.User_Name;
             Local_User.User_Name = user;
             try
@@ -151,6 +152,9 @@ namespace FA_Menu.Tests
                 Assert.Contains("old password is not right", Dialogs.Messages.Last());
                 Dialogs.Run(() => UserPassword.ChangePassword_EachUser(Menu.Main), Passwords("old", "new", "other"), Dialogs.OK);
                 Assert.Contains("differ", Dialogs.Messages.Last());
+                var long_Password = new string('x', 61);
+                Dialogs.Run(() => UserPassword.ChangePassword_EachUser(Menu.Main), Passwords("old", long_Password, long_Password), Dialogs.OK);
+                Assert.Contains("not changed", Dialogs.Messages.Last());
                 Assert.Equal("old", Menu.Trx.Scalar("SELECT password FROM ra_user WHERE user_name = @p0", user));
                 Dialogs.Run(() => UserPassword.ChangePassword_EachUser(Menu.Main), Passwords("old", "new", "new"), Dialogs.OK);
                 Assert.Equal("new", Menu.Trx.Scalar("SELECT password FROM ra_user WHERE user_name = @p0", user));

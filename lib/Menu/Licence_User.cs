@@ -76,8 +76,15 @@ namespace SolvoRio.RA_Menu.Library_Class
                 : typed[1] != typed[2] ? "The new password and its repeat differ." : null;
             if (message == null)
             {
-                trx.Execute("UPDATE ra_user SET password = @p0 WHERE user_name = @p1", typed[1], Local_User.User_Name);
-                message = "The password is changed; use it at the next login.";
+                try
+                {
+                    trx.Execute("UPDATE ra_user SET password = @p0 WHERE user_name = @p1", typed[1], Local_User.User_Name);
+                    message = "The password is changed; use it at the next login.";
+                }
+                catch (Npgsql.PostgresException ex)
+                {
+                    message = "The new password is refused (" + ex.MessageText + "). The password is not changed.";
+                }
             }
             else
                 message += " The password is not changed.";
