@@ -62,13 +62,18 @@ namespace FA_Menu.Tests
 
         public static string Unique(string prefix) => prefix + DateTime.Now.ToString("HHmmssfff");
 
+        /// <summary>The stand-in services started here, kept and their output read: the pipe of a dropped process, closed
+        /// by the collector before the services wrote their first line, ended them.</summary>
+        static Process services;
+
         /// <summary>Starts the stand-in services of stubs/Services unless they already answer.</summary>
         public static void Ensure_Services()
         {
             if (Answers(8765))
                 return;
             var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Services.exe");
-            Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+            services = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+            services.BeginOutputReadLine();
             for (int i = 0; i < 50 && !Answers(8765); i++)
                 System.Threading.Thread.Sleep(100);
         }
