@@ -953,9 +953,9 @@ namespace SolvoRio.FA_Menu
             this.LocalTrader_Menu.Caption = "Local Trader";
             this.LocalTrader_Menu.Id = 30;
             this.LocalTrader_Menu.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("LocalTrader_Menu.ImageOptions.Image")));
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
+            InitializeEntryItems();
+            InitializeSubmitReportItems();
+            InitializePages();
         }
     }
 }

@@ -4,7 +4,7 @@ namespace SolvoRio.FA_Menu
     {
         #region Code généré par le Concepteur de composants
 
-        private void InitializeComponentPart2()
+        private void InitializeEntryItems()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Main_Menu));
             // 

@@ -2,7 +2,7 @@ namespace SolvoRio.FA_Menu
 {
     partial class Main_Menu
     {
-        private void InitializeComponentPart3()
+        private void InitializeSubmitReportItems()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Main_Menu));
             this.TerminalYard.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("TerminalYard.ImageOptions.Image")));

@@ -16,7 +16,7 @@ namespace SolvoRio.FA_Menu
         /// Links items into ribbon pages and the status bar, then ends init and layout, so it must
         /// run after all other setup.
         /// </summary>
-        private void InitializeComponentPart4() 
+        private void InitializePages() 
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Main_Menu));
             this.barButtonItem3.Name = "barButtonItem3";
