@@ -1,4 +1,3 @@
-#nullable disable
 using DevExpress.XtraBars;
 using SolvoRio.CELC;
 using FA_Menu.Properties;

@@ -116,7 +116,7 @@ namespace SolvoRio.FA_Menu
             // own ribbon entry.
             SolvoRio.RA_Menu.Tariff_HS.PDK_2017(this);
         }
-        private void AHTH_HS_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void AHTN_HS_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             SolvoRio.RA_Menu.Tariff_HS.AHTN_Tariff(this);
         }

@@ -128,10 +128,10 @@ namespace SolvoRio.FA_Menu
 		private bool start_UpdateManager()
 		{
 			// Asks for confirmation, because the updater launch closes this form.
-			string xCapital = "Update Manager";
+			string xCaption = "Update Manager";
 			string xMsg = "This requires to close the application.Do you want to continue?";
 	
-			bool xHandle = SolvoRio.RA_Resources.Win_Form.XtraDialog_YesNo(xCapital, xMsg) ;
+			bool xHandle = SolvoRio.RA_Resources.Win_Form.XtraDialog_YesNo(xCaption, xMsg) ;
 			
 			if (xHandle)
 			{
@@ -438,7 +438,7 @@ namespace SolvoRio.FA_Menu
 				+   (RASecurity.EnDecrypt(ROC_No) ?? "").Replace("'", "''")   +  "'";
 
 			// update  Data
-			bool xResult = _Profile.DBConnect.DBExecuteNonQuery(Update_Statement);
+			_Profile.DBConnect.DBExecuteNonQuery(Update_Statement);
 
 
 			return  ;

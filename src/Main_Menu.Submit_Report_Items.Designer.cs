@@ -782,7 +782,7 @@ namespace SolvoRio.FA_Menu
             this.AHTN_HS.Caption = "AHTN Tariff";
             this.AHTN_HS.Id = 256;
             this.AHTN_HS.Name = "AHTN_HS";
-            this.AHTN_HS.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.AHTH_HS_ItemClick);
+            this.AHTN_HS.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.AHTN_HS_ItemClick);
             // 
             // OGA_Department
             // 

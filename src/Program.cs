@@ -32,7 +32,6 @@ namespace SolvoRio.FA_Menu
             RA_LicensInfo.Profile_DBServer = System_Table.Profile_DBServer;
 
             bool flag = true;
-            string Text = String.Format("{0} Ver. {1}", Appl_Info.Appl_Name, Appl_Info.Version);
             CDS_Login form = new CDS_Login(ref flag);
             form.ShowDialog();
             // A dismissed or failed login leaves Login_State false, so the process ends without
