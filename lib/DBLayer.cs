@@ -29,7 +29,7 @@ namespace SolvoRio.Library.DBLayer
             ConnectionString = ConnectionFor(name);
             try
             {
-                using (var connection = Open()) return true;
+                using (Open()) return true;
             }
             catch (Exception)
             {

@@ -21,7 +21,7 @@ namespace SolvoRio.CELC.TableForm
         readonly string Select_Sql;
         readonly string Cipher_Column;
         readonly DataGridView Grid = Screen.Grid(false);
-        DataTable Rows;
+        DataTable Table;
         string[] Key_Columns;
 
         /// <summary>
@@ -59,15 +59,15 @@ namespace SolvoRio.CELC.TableForm
             using (var connection = DB.Open())
             using (var adapter = new NpgsqlDataAdapter(Select_Sql, connection))
             {
-                Rows = new DataTable();
-                adapter.Fill(Rows);
+                Table = new DataTable();
+                adapter.Fill(Table);
                 Key_Columns = adapter.FillSchema(new DataTable(), SchemaType.Source).PrimaryKey.Select(c => c.ColumnName).ToArray();
                 if (Cipher_Column != null)
-                    foreach (DataRow row in Rows.Rows)
+                    foreach (DataRow row in Table.Rows)
                         row[Cipher_Column] = RASecurity.EnDecrypt(Convert.ToString(row[Cipher_Column]));
-                Rows.AcceptChanges();
+                Table.AcceptChanges();
             }
-            Grid.DataSource = Rows;
+            Grid.DataSource = Table;
         }
 
         void Delete()
@@ -80,8 +80,8 @@ namespace SolvoRio.CELC.TableForm
         void Save()
         {
             Grid.EndEdit();
-            BindingContext[Rows].EndCurrentEdit();
-            var changes = Rows.GetChanges();
+            BindingContext[Table].EndCurrentEdit();
+            var changes = Table.GetChanges();
             if (changes == null)
                 return;
             if (changes.Rows.Cast<DataRow>().Any(r => r.RowState != DataRowState.Deleted && Key_Columns.Any(c => Convert.ToString(r[c]).Trim() == "")))

@@ -62,10 +62,10 @@ namespace SolvoRio.RA_Menu.Live_Service
         }
 
         /// <summary>A read-only listing of the rows, or the message when there are none.</summary>
-        public static void Show(Form form, string title, DataTable rows, string none)
+        public static void Show(Form form, string title, DataTable rows, string empty_Message)
         {
             if (rows.Rows.Count == 0)
-                MessageBox.Show(form, none, title);
+                MessageBox.Show(form, empty_Message, title);
             else
                 Screen.Listing(form, title, () => rows);
         }
