@@ -20,11 +20,13 @@ namespace SolvoRio.Library.ControlForm
             return child;
         }
 
+        /// <summary>A grid docked to fill its screen. Rows come only by Add_Row (the Add button): Mono's grid does not bind
+        /// the rows typed into its new row.</summary>
         public static DataGridView Grid(bool readOnly)
         {
             var grid = new DataGridView
             {
-                Name = "Grid", Dock = DockStyle.Fill, ReadOnly = readOnly, AllowUserToAddRows = !readOnly,
+                Name = "Grid", Dock = DockStyle.Fill, ReadOnly = readOnly, AllowUserToAddRows = false,
                 AllowUserToDeleteRows = !readOnly, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill,
                 SelectionMode = readOnly ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.RowHeaderSelect,
             };

@@ -46,8 +46,6 @@ namespace SolvoRio.CELC.TableForm
             Cipher_Column = cipher_Column;
             Text = title;
             Name = "Code_Table";
-            // Rows are added by the Add button: Mono's grid does not bind the rows typed into its new row.
-            Grid.AllowUserToAddRows = false;
             Controls.Add(Grid);
             Controls.Add(Screen.Bar(Screen.Button("Add", (s, e) => Screen.Add_Row(Grid)), Screen.Button("Save", (s, e) => Save()),
                 Screen.Button("Delete", (s, e) => Delete()), Screen.Button("Reload", (s, e) => Reload())));

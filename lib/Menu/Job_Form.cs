@@ -54,8 +54,6 @@ namespace SolvoRio.Library.StandardForm
                 panel.Controls.Add(box);
             }
             var grid = Screen.Grid(false);
-            // Item lines are added by the Add button: Mono's grid does not bind the rows typed into its new row.
-            grid.AllowUserToAddRows = false;
             grid.DataSource = Items;
             Controls.Add(grid);
             Controls.Add(panel);
